@@ -31,7 +31,7 @@ namespace ClassFilesGeneratorControls
 
         public List<string> SelectedTables
         {
-            get { return chkListTables.CheckedItems.Cast<string>().ToList(); }
+            get { return chkListTables.CheckedIndices.Cast<int>().Where(i => i > 0).Select(i => (string)chkListTables.Items[i]).ToList(); }
         }
 
         private void chkListTables_ItemCheck(object sender, ItemCheckEventArgs e)
