@@ -38,11 +38,11 @@ namespace ClassFilesGenerator.Tests
             get { return (CheckedListBox)form.Controls.Find("chkListTables", true)[0]; }
         }
 
-        GeneratorButtonBox Choose(bool allTables)
+        GeneratorButtonBox Choose()
         {
             Assert.Null(form.GetBox<ServerInfoBox>().Connect(Server, User, Password));
             form.GetBox<DatabasesInfoBox>().SelectedDatabase = "cfg_test";
-            TablesList.SetItemChecked(0, allTables);
+            TablesList.SetItemChecked(0, true);
             form.GetBox<FolderLocationBox>().FolderPath = folder;
             form.GetBox<NameInfoBox>().NamespaceName = "Shop";
             return form.GetBox<GeneratorButtonBox>();
@@ -64,9 +64,9 @@ namespace ClassFilesGenerator.Tests
         [Fact]
         public void ConnectingListsDatabasesAndChoosingOneListsItsTables()
         {
-            Choose(true);
+            Choose();
             Assert.Contains("cfg_test", form.GetBox<DatabasesInfoBox>().Databases);
-            Assert.Equal(new[] { "Select All", "Customer", "Orders" }, form.GetBox<TablesInfoBox>().Tables);
+            Assert.Equal(new[] { "Customer", "Orders" }, form.GetBox<TablesInfoBox>().Tables);
             Assert.Equal(new[] { "Customer", "Orders" }, form.GetBox<TablesInfoBox>().SelectedTables);
         }
 
@@ -83,7 +83,7 @@ namespace ClassFilesGenerator.Tests
         [Fact]
         public void GeneratesCSharpWhoseDalStoresAndReadsRows()
         {
-            GeneratorButtonBox generator = Choose(true);
+            GeneratorButtonBox generator = Choose();
             generator.IsSeparateFileForEachClass = true;
             form.GetBox<CreateStoredProceduresCheckBox>().IsCreateStoredProcedures = true;
             generator.Generate();
@@ -107,7 +107,7 @@ namespace ClassFilesGenerator.Tests
         [Fact]
         public void GeneratesVisualBasicInOneFileWithAppConfig()
         {
-            GeneratorButtonBox generator = Choose(true);
+            GeneratorButtonBox generator = Choose();
             form.GetBox<LanguageSelectionBox>().SelectedLanguage = "VB.NET";
             ((RadioButton)form.Controls.Find("rdoAppConfig", true)[0]).Checked = true;
             generator.Generate();
@@ -121,7 +121,9 @@ namespace ClassFilesGenerator.Tests
         [Fact]
         public void NothingIsWrittenWithoutTablesOrNamespace()
         {
-            GeneratorButtonBox generator = Choose(false);
+            GeneratorButtonBox generator = Choose();
+            TablesList.SetItemChecked(1, false);
+            TablesList.SetItemChecked(2, false);
             Assert.Equal("Please select the tables.", generator.Generate());
             TablesList.SetItemChecked(1, true);
             form.GetBox<NameInfoBox>().NamespaceName = "";

@@ -13,12 +13,12 @@ namespace ClassFilesGeneratorControls
 
         public bool IsValuesEmpty
         {
-            get { return chkListTables.CheckedItems.Count <= 0; }
+            get { return SelectedTables.Count <= 0; }
         }
 
         public List<string> Tables
         {
-            get { return chkListTables.Items.Cast<string>().ToList(); }
+            get { return chkListTables.Items.Cast<string>().Skip(1).ToList(); }
             set 
             { 
                 chkListTables.Items.Clear();
