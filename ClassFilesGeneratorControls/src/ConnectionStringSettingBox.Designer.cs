@@ -19,10 +19,10 @@ namespace ClassFilesGeneratorControls
             this.grpTechnologySelection = new System.Windows.Forms.GroupBox();
             this.rdoAppConfig = new System.Windows.Forms.RadioButton();
             this.rdoInlineSetting = new System.Windows.Forms.RadioButton();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.rdoWebConfig = new System.Windows.Forms.RadioButton();
             this.grpTechnologySelection.SuspendLayout();
             this.SuspendLayout();
-            this.grpTechnologySelection.Controls.Add(this.radioButton1);
+            this.grpTechnologySelection.Controls.Add(this.rdoWebConfig);
 
             this.grpTechnologySelection.Controls.Add(this.rdoAppConfig);
             this.grpTechnologySelection.Controls.Add(this.rdoInlineSetting);
@@ -54,15 +54,15 @@ namespace ClassFilesGeneratorControls
             this.rdoInlineSetting.Text = "Inline String in DAL File";
             this.rdoInlineSetting.UseVisualStyleBackColor = true;
             // 
-            // radioButton1
+            // rdoWebConfig
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(19, 70);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(170, 17);
-            this.radioButton1.TabIndex = 17;
-            this.radioButton1.Text = "Web.Config (Web Application)";
-            this.radioButton1.UseVisualStyleBackColor = true;
+            this.rdoWebConfig.AutoSize = true;
+            this.rdoWebConfig.Location = new System.Drawing.Point(19, 70);
+            this.rdoWebConfig.Name = "rdoWebConfig";
+            this.rdoWebConfig.Size = new System.Drawing.Size(170, 17);
+            this.rdoWebConfig.TabIndex = 17;
+            this.rdoWebConfig.Text = "Web.Config (Web Application)";
+            this.rdoWebConfig.UseVisualStyleBackColor = true;
             // 
             // ConnectionStringSettingBox
             // 
@@ -80,6 +80,6 @@ namespace ClassFilesGeneratorControls
         private System.Windows.Forms.GroupBox grpTechnologySelection;
         private System.Windows.Forms.RadioButton rdoAppConfig;
         private System.Windows.Forms.RadioButton rdoInlineSetting;
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton rdoWebConfig;
     }
 }
