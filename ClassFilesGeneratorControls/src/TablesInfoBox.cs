@@ -42,7 +42,7 @@ namespace ClassFilesGeneratorControls
                 // fires before the state changes.
                 for (int i = 1; i < chkListTables.Items.Count; i++)
                 {
-                    chkListTables.SetItemChecked(i, (e.NewValue == CheckState.Checked) ? true : false);
+                    chkListTables.SetItemChecked(i, e.NewValue == CheckState.Checked);
                 }
             }
         }
